@@ -13,7 +13,7 @@ namespace ET
     /// renumbered.
     /// </summary>
     [ComImport, Guid("45541050-5750-5300-4B49-4E47534F4654"), TypeLibType((short) 4160)]
-    public interface Dictionaries : _IBranerexDispObj, IEnumerable
+    public interface Dictionaries : _IKsoDispObj, IEnumerable
     {
         [DispId(1000)]
         Application Application { [return: MarshalAs(UnmanagedType.Interface)] [DispId(1000)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -80,7 +80,7 @@ namespace ET
     /// aligned with the base interface.
     /// </summary>
     [ComImport, Guid("45541079-5750-5300-4B49-4E47534F4654"), TypeLibType((short) 4160)]
-    public interface DocumentTabOptions : _IBranerexDispObj
+    public interface DocumentTabOptions : _IKsoDispObj
     {
         [DispId(1000)]
         Application Application { [DispId(1000)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -125,7 +125,7 @@ namespace ET
     /// fixes the vtable layout and must not be reordered.
     /// </summary>
     [ComImport, TypeLibType((short) 4160), Guid("4554104F-5750-5300-4B49-4E47534F4654")]
-    public interface Dictionary : _IBranerexDispObj
+    public interface Dictionary : _IKsoDispObj
     {
         [DispId(1000)]
         Application Application { [DispId(1000), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
@@ -178,7 +178,7 @@ namespace ET
 
     /// <summary>
     /// COM interface for the display unit label on a chart axis. Unlike the types above, it does
-    /// not derive from _IBranerexDispObj, so it has no Application, Creator, Parent or reserved
+    /// not derive from _IKsoDispObj, so it has no Application, Creator, Parent or reserved
     /// slots; its vtable starts straight with Name.
     /// </summary>
     [ComImport, TypeLibType((short) 4160), Guid("4554104B-5750-5300-4B49-4E47534F4654")]

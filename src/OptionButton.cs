@@ -11,7 +11,7 @@ namespace ET
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("45541067-5750-5300-4B49-4E47534F4654")]
-	public interface OptionButton : _IBranerexDispObj
+	public interface OptionButton : _IKsoDispObj
 	{
 		[DispId(1000)]
 		new Application Application
@@ -108,11 +108,11 @@ namespace ET
 		}
 
 		/// <summary>
-		/// Uses the shared ETConstants enum, so any int cast to it is marshalled unchanged.
+		/// Uses the shared Constants enum, so any int cast to it is marshalled unchanged.
 		/// </summary>
 		[DispId(98635778)]
 		[ComAliasName("ET.ETConstants")]
-		ETConstants Value
+		Constants Value
 		{
 			[return: ComAliasName("ET.ETConstants")]
 			[DispId(98635778)]

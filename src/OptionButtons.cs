@@ -10,7 +10,7 @@ namespace ET
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("45541068-5750-5300-4B49-4E47534F4654")]
-	public interface OptionButtons : _IBranerexDispObj
+	public interface OptionButtons : _IKsoDispObj
 	{
 		[DispId(1000)]
 		new Application Application
@@ -137,7 +137,7 @@ namespace ET
 
 		[ComAliasName("ET.ETConstants")]
 		[DispId(98635778)]
-		ETConstants Value
+		Constants Value
 		{
 			[return: ComAliasName("ET.ETConstants")]
 			[DispId(98635778)]

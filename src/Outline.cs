@@ -10,7 +10,7 @@ namespace ET
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("4554101F-5750-5300-4B49-4E47534F4654")]
-	public interface Outline : _IBranerexDispObj
+	public interface Outline : _IKsoDispObj
 	{
 		[DispId(1000)]
 		new Application Application

@@ -3,7 +3,7 @@ namespace ET
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Runtime.CompilerServices;
-	using BRANEREX;
+	using KSO;
 
 	/// <summary>
 	/// Sink object for the workbook event interface: each interface method forwards one event to a

@@ -1,0 +1,35 @@
+// The library's start: subscribes to the spreadsheet application's events through the stand-in
+// application of stubs/SpreadsheetHost, and has it raise them.
+using System;
+using ET;
+using SpreadsheetHost;
+
+var application = new EventSource<_ApplicationEvents>();
+var book = new HostWorkbook("Budget.et");
+var sheet = new HostWorksheet("Sheet1");
+
+// What .NET does on Windows when a caller subscribes to a COM object's events.
+_ApplicationEvents_Event events = ComEvents.Attach<_ApplicationEvents_Event>(application);
+
+_ApplicationEvents_WorkbookOpenEventHandler firstOpen = wb => Console.WriteLine($"WorkbookOpen (first handler): {((HostWorkbook)wb).Name}");
+_ApplicationEvents_WorkbookOpenEventHandler secondOpen = wb => Console.WriteLine($"WorkbookOpen (second handler): {((HostWorkbook)wb).Name}");
+events.WorkbookOpen += firstOpen;
+events.WorkbookBeforeClose += (_Workbook wb, ref bool cancel) =>
+{
+	Console.WriteLine($"WorkbookBeforeClose: {((HostWorkbook)wb).Name}, cancelling");
+	cancel = true;
+};
+events.SheetChange += (sh, target) => Console.WriteLine($"SheetChange: {((HostWorksheet)sh).Name}!{((HostRange)target).Address}");
+
+application.Raise(sink => sink.WorkbookOpen(book));
+application.Raise(sink => sink.SheetChange(sheet, new HostRange("B2:C4")));
+bool cancelClose = false;
+application.Raise(sink => sink.WorkbookBeforeClose(book, ref cancelClose));
+Console.WriteLine($"The application gets Cancel = {cancelClose}");
+
+events.WorkbookOpen += secondOpen;
+events.WorkbookOpen -= firstOpen;
+application.Raise(sink => sink.WorkbookOpen(new HostWorkbook("Forecast.et")));
+
+((IDisposable)events).Dispose();
+Console.WriteLine($"After Dispose, sinks advised: {application.AdvisedCount}");
