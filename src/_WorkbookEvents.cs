@@ -106,4 +106,49 @@ namespace ET
 
 	[ComVisible(false)]
 	public delegate void _WorkbookEvents_ExecutePrintEventHandler();
+
+	/// <summary>
+	/// What a caller subscribes to for a workbook's events; attached like _ApplicationEvents_Event.
+	/// </summary>
+	[ComEventInterface(typeof(_WorkbookEvents), typeof(_WorkbookEvents_EventProvider))]
+	public interface _WorkbookEvents_Event
+	{
+		event _WorkbookEvents_BeforeCloseEventHandler BeforeClose;
+
+		event _WorkbookEvents_BeforeSaveEventHandler BeforeSave;
+
+		event _WorkbookEvents_OpenEventHandler Open;
+
+		event _WorkbookEvents_ActivateEventHandler Activate;
+
+		event _WorkbookEvents_DeactivateEventHandler Deactivate;
+
+		event _WorkbookEvents_SheetActivateEventHandler SheetActivate;
+
+		event _WorkbookEvents_SheetDeactivateEventHandler SheetDeactivate;
+
+		event _WorkbookEvents_SheetBeforeDoubleClickEventHandler SheetBeforeDoubleClick;
+
+		event _WorkbookEvents_SheetBeforeRightClickEventHandler SheetBeforeRightClick;
+
+		event _WorkbookEvents_SheetSelectionChangeEventHandler SheetSelectionChange;
+
+		event _WorkbookEvents_SheetChangeEventHandler SheetChange;
+
+		event _WorkbookEvents_NewSheetEventHandler NewSheet;
+
+		event _WorkbookEvents_WindowActivateEventHandler WindowActivate;
+
+		event _WorkbookEvents_WindowDeactivateEventHandler WindowDeactivate;
+
+		event _WorkbookEvents_WindowResizeEventHandler WindowResize;
+
+		event _WorkbookEvents_SheetNameChangedEventHandler SheetNameChanged;
+
+		event _WorkbookEvents_BeforePrintEventHandler BeforePrint;
+
+		event _WorkbookEvents_CancelPrintEventHandler CancelPrint;
+
+		event _WorkbookEvents_ExecutePrintEventHandler ExecutePrint;
+	}
 }

@@ -33,3 +33,20 @@ application.Raise(sink => sink.WorkbookOpen(new HostWorkbook("Forecast.et")));
 
 ((IDisposable)events).Dispose();
 Console.WriteLine($"After Dispose, sinks advised: {application.AdvisedCount}");
+
+// A workbook's own events, through a stand-in workbook.
+var workbook = new EventSource<_WorkbookEvents>();
+_WorkbookEvents_Event bookEvents = ComEvents.Attach<_WorkbookEvents_Event>(workbook);
+bookEvents.Open += () => Console.WriteLine("Workbook Open");
+bookEvents.BeforeSave += (bool saveAsUI, ref bool cancel) =>
+{
+	Console.WriteLine($"Workbook BeforeSave: SaveAsUI = {saveAsUI}, cancelling");
+	cancel = true;
+};
+bookEvents.SheetChange += (sh, target) => Console.WriteLine($"Workbook SheetChange: {((HostWorksheet)sh).Name}!{((HostRange)target).Address}");
+
+workbook.Raise(sink => sink.Open());
+workbook.Raise(sink => sink.SheetChange(sheet, new HostRange("D7")));
+bool cancelSave = false;
+workbook.Raise(sink => sink.BeforeSave(true, ref cancelSave));
+Console.WriteLine($"The workbook gets Cancel = {cancelSave}");
