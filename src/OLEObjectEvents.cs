@@ -33,4 +33,16 @@ namespace ET
 
 	[ComVisible(false)]
 	public delegate void OLEObjectEvents_LostFocusEventHandler();
+
+	/// <summary>
+	/// What a caller subscribes to for an OLE object's focus events; attached like
+	/// _ApplicationEvents_Event.
+	/// </summary>
+	[ComEventInterface(typeof(OLEObjectEvents), typeof(OLEObjectEvents_EventProvider))]
+	public interface OLEObjectEvents_Event
+	{
+		event OLEObjectEvents_GotFocusEventHandler GotFocus;
+
+		event OLEObjectEvents_LostFocusEventHandler LostFocus;
+	}
 }

@@ -50,3 +50,12 @@ workbook.Raise(sink => sink.SheetChange(sheet, new HostRange("D7")));
 bool cancelSave = false;
 workbook.Raise(sink => sink.BeforeSave(true, ref cancelSave));
 Console.WriteLine($"The workbook gets Cancel = {cancelSave}");
+
+// An OLE object's focus events, through a stand-in OLE object.
+var oleObject = new EventSource<OLEObjectEvents>();
+OLEObjectEvents_Event oleEvents = ComEvents.Attach<OLEObjectEvents_Event>(oleObject);
+oleEvents.GotFocus += () => Console.WriteLine("OLE object GotFocus");
+oleEvents.LostFocus += () => Console.WriteLine("OLE object LostFocus");
+
+oleObject.Raise(sink => sink.GotFocus());
+oleObject.Raise(sink => sink.LostFocus());
