@@ -474,7 +474,7 @@ namespace ET
         /// DISPID 122822657 with the indexer, so changing one without the other splits a single COM
         /// member.
         /// </summary>
-        [DispIdAttribute(122822658)]
+        [DispIdAttribute(122822657)]
         [System.Runtime.CompilerServices.SpecialName()]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
