@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -8,11 +9,8 @@ namespace ET.Tests
 		[Fact]
 		public void GetItemIsDispatchedAsTheIndexer()
 		{
-			int DispIdOf(System.Reflection.MemberInfo member) =>
-				((DispIdAttribute)System.Attribute.GetCustomAttribute(member, typeof(DispIdAttribute))).Value;
-
-			Assert.Equal(DispIdOf(typeof(CustomProperties).GetProperty("_Default")),
-				DispIdOf(typeof(CustomProperties).GetMethod("get_Item")));
+			Assert.Equal(typeof(CustomProperties).GetProperty("_Default").GetCustomAttribute<DispIdAttribute>().Value,
+				typeof(CustomProperties).GetMethod("get_Item").GetCustomAttribute<DispIdAttribute>().Value);
 		}
 	}
 }
