@@ -455,7 +455,7 @@ namespace ET
         }
         
         /// <summary>
-        /// IndexerName makes the compiled indexer getter get_Item under the name _Default, so the
+        /// IndexerName compiles the indexer's getter as get__Default instead of get_Item, so the
         /// explicit get_Item below does not collide with it; both bind to the same DISPID and
         /// lookup.
         /// </summary>
