@@ -44,7 +44,7 @@ internal sealed partial class _ApplicationEvents_EventProvider
         // the next add tries again.
         m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
 
-		m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+		m_ConnectionPoint = tmpConnectionPoint;
 
 		// The list is created only after the connection point is found, so whenever the list is
 		// non-null the connection point is too. The remove methods rely on this before calling

@@ -32,7 +32,7 @@ internal sealed class _WorkbookEvents_EventProvider
 
 		m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
 
-		m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+		m_ConnectionPoint = tmpConnectionPoint;
 
 		m_aEventSinkHelpers = new ArrayList();
 	} // void Init()
