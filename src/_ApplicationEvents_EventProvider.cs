@@ -33,13 +33,8 @@ internal sealed partial class _ApplicationEvents_EventProvider
 	private void Init()
 	{
 		IConnectionPoint tmpConnectionPoint = null;
-		Guid tmpIID;
+		Guid tmpIID = typeof(_ApplicationEvents).GUID;
 
-        // Guid(byte[]) needs exactly 16 bytes and throws ArgumentException otherwise.
-        byte[] bytes = new byte[] { 0x01, 0x20, 0x54, 0x45, 0x50, 0x57, 0x00, 0x53, 0x4B, 0x49, 0x4E, 0x47, 0x53, 0x4F, 0x46, 0x54 };
-
-        tmpIID = new Guid(bytes);
-		
         // A failing HRESULT comes back as an exception. Both fields are then left as they were, so
         // the next add tries again.
         m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
