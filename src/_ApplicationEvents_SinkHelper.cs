@@ -63,11 +63,11 @@ namespace ET
 			m_WorkbookExecutePrintDelegate = null;
 		}
 
-		public void WorkbookOpen(_Workbook a)
+		public void WorkbookOpen(_Workbook Wb)
 		{
 			if (m_WorkbookOpenDelegate != null)
 			{
-				m_WorkbookOpenDelegate(a);
+				m_WorkbookOpenDelegate(Wb);
 			}
 			return;
 		}
@@ -76,164 +76,164 @@ namespace ET
 		/// The ref flag is passed straight through, so whatever value the handler leaves in it is
 		/// what the application receives back; with no handler it returns unchanged.
 		/// </summary>
-		public void WorkbookBeforeClose(_Workbook a, ref bool b)
+		public void WorkbookBeforeClose(_Workbook Wb, ref bool Cancel)
 		{
 			if (m_WorkbookBeforeCloseDelegate != null)
 			{
-				m_WorkbookBeforeCloseDelegate(a, ref b);
+				m_WorkbookBeforeCloseDelegate(Wb, ref Cancel);
 			}
 			return;
 		}
 
-		public void WorkbookBeforeSave(_Workbook a, bool b, ref bool c)
+		public void WorkbookBeforeSave(_Workbook Wb, bool SaveAsUI, ref bool Cancel)
 		{
 			if (m_WorkbookBeforeSaveDelegate != null)
 			{
-				m_WorkbookBeforeSaveDelegate(a, b, ref c);
+				m_WorkbookBeforeSaveDelegate(Wb, SaveAsUI, ref Cancel);
 			}
 			return;
 		}
 
-		public void WorkbookActivate(_Workbook a)
+		public void WorkbookActivate(_Workbook Wb)
 		{
 			if (m_WorkbookActivateDelegate != null)
 			{
-				m_WorkbookActivateDelegate(a);
+				m_WorkbookActivateDelegate(Wb);
 			}
 			return;
 		}
 
-		public void WorkbookDeactivate(_Workbook a)
+		public void WorkbookDeactivate(_Workbook Wb)
 		{
 			if (m_WorkbookDeactivateDelegate != null)
 			{
-				m_WorkbookDeactivateDelegate(a);
+				m_WorkbookDeactivateDelegate(Wb);
 			}
 			return;
 		}
 
-		public void SheetActivate(object a)
+		public void SheetActivate(object Sh)
 		{
 			if (m_SheetActivateDelegate != null)
 			{
-				m_SheetActivateDelegate(a);
+				m_SheetActivateDelegate(Sh);
 			}
 			return;
 		}
 
-		public void SheetDeactivate(object a)
+		public void SheetDeactivate(object Sh)
 		{
 			if (m_SheetDeactivateDelegate != null)
 			{
-				m_SheetDeactivateDelegate(a);
+				m_SheetDeactivateDelegate(Sh);
 			}
 			return;
 		}
 
-		public void SheetSelectionChange(object a, Range b)
+		public void SheetSelectionChange(object Sh, Range Target)
 		{
 			if (m_SheetSelectionChangeDelegate != null)
 			{
-				m_SheetSelectionChangeDelegate(a, b);
+				m_SheetSelectionChangeDelegate(Sh, Target);
 			}
 			return;
 		}
 
-		public void SheetChange(object a, Range b)
+		public void SheetChange(object Sh, Range Target)
 		{
 			if (m_SheetChangeDelegate != null)
 			{
-				m_SheetChangeDelegate(a, b);
+				m_SheetChangeDelegate(Sh, Target);
 			}
 			return;
 		}
 
-		public void SheetBeforeDoubleClick(object a, Range b, ref bool c)
+		public void SheetBeforeDoubleClick(object Sh, Range Target, ref bool Cancel)
 		{
 			if (m_SheetBeforeDoubleClickDelegate != null)
 			{
-				m_SheetBeforeDoubleClickDelegate(a, b, ref c);
+				m_SheetBeforeDoubleClickDelegate(Sh, Target, ref Cancel);
 			}
 			return;
 		}
 
-		public void SheetBeforeRightClick(object a, Range b, ref bool c)
+		public void SheetBeforeRightClick(object Sh, Range Target, ref bool Cancel)
 		{
 			if (m_SheetBeforeRightClickDelegate != null)
 			{
-				m_SheetBeforeRightClickDelegate(a, b, ref c);
+				m_SheetBeforeRightClickDelegate(Sh, Target, ref Cancel);
 			}
 			return;
 		}
 
-		public void WorkbookNewSheet(_Workbook a, object b)
+		public void WorkbookNewSheet(_Workbook Wb, object Sh)
 		{
 			if (m_WorkbookNewSheetDelegate != null)
 			{
-				m_WorkbookNewSheetDelegate(a, b);
+				m_WorkbookNewSheetDelegate(Wb, Sh);
 			}
 			return;
 		}
 
-		public void WindowActivate(_Workbook a, Window b)
+		public void WindowActivate(_Workbook Wb, Window Wn)
 		{
 			if (m_WindowActivateDelegate != null)
 			{
-				m_WindowActivateDelegate(a, b);
+				m_WindowActivateDelegate(Wb, Wn);
 			}
 			return;
 		}
 
-		public void WindowDeactivate(_Workbook a, Window b)
+		public void WindowDeactivate(_Workbook Wb, Window Wn)
 		{
 			if (m_WindowDeactivateDelegate != null)
 			{
-				m_WindowDeactivateDelegate(a, b);
+				m_WindowDeactivateDelegate(Wb, Wn);
 			}
 			return;
 		}
 
-		public void WindowResize(_Workbook a, Window b)
+		public void WindowResize(_Workbook Wb, Window Wn)
 		{
 			if (m_WindowResizeDelegate != null)
 			{
-				m_WindowResizeDelegate(a, b);
+				m_WindowResizeDelegate(Wb, Wn);
 			}
 			return;
 		}
 
-		public void NewWorkbook(_Workbook a)
+		public void NewWorkbook(_Workbook Wb)
 		{
 			if (m_NewWorkbookDelegate != null)
 			{
-				m_NewWorkbookDelegate(a);
+				m_NewWorkbookDelegate(Wb);
 			}
 			return;
 		}
 
-		public void WorkbookBeforePrint(_Workbook a, ref bool b)
+		public void WorkbookBeforePrint(_Workbook Wb, ref bool Cancel)
 		{
 			if (m_WorkbookBeforePrintDelegate != null)
 			{
-				m_WorkbookBeforePrintDelegate(a, ref b);
+				m_WorkbookBeforePrintDelegate(Wb, ref Cancel);
 			}
 			return;
 		}
 
-		public void WorkbookCancelPrint(_Workbook a)
+		public void WorkbookCancelPrint(_Workbook Wb)
 		{
 			if (m_WorkbookCancelPrintDelegate != null)
 			{
-				m_WorkbookCancelPrintDelegate(a);
+				m_WorkbookCancelPrintDelegate(Wb);
 			}
 			return;
 		}
 
-		public void WorkbookExecutePrint(_Workbook a)
+		public void WorkbookExecutePrint(_Workbook Wb)
 		{
 			if (m_WorkbookExecutePrintDelegate != null)
 			{
-				m_WorkbookExecutePrintDelegate(a);
+				m_WorkbookExecutePrintDelegate(Wb);
 			}
 			return;
 		}

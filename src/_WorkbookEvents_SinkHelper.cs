@@ -75,11 +75,11 @@ namespace ET
 		/// The ref flag is passed straight through, so whatever value the handler leaves in it is
 		/// what the caller receives back; with no handler it returns unchanged.
 		/// </summary>
-		public void BeforeClose(ref bool a)
+		public void BeforeClose(ref bool Cancel)
 		{
 			if (m_BeforeCloseDelegate != null)
 			{
-				m_BeforeCloseDelegate(ref a);
+				m_BeforeCloseDelegate(ref Cancel);
 			}
 			return;
 		}
@@ -88,11 +88,11 @@ namespace ET
 		/// Only the second argument is ref, so only it can be changed by the handler and returned;
 		/// the first goes in by value.
 		/// </summary>
-		public void BeforeSave(bool a, ref bool b)
+		public void BeforeSave(bool SaveAsUI, ref bool Cancel)
 		{
 			if (m_BeforeSaveDelegate != null)
 			{
-				m_BeforeSaveDelegate(a, ref b);
+				m_BeforeSaveDelegate(SaveAsUI, ref Cancel);
 			}
 			return;
 		}
@@ -124,105 +124,105 @@ namespace ET
 			return;
 		}
 
-		public void SheetActivate(object a)
+		public void SheetActivate(object Sh)
 		{
 			if (m_SheetActivateDelegate != null)
 			{
-				m_SheetActivateDelegate(a);
+				m_SheetActivateDelegate(Sh);
 			}
 			return;
 		}
 
-		public void SheetDeactivate(object a)
+		public void SheetDeactivate(object Sh)
 		{
 			if (m_SheetDeactivateDelegate != null)
 			{
-				m_SheetDeactivateDelegate(a);
+				m_SheetDeactivateDelegate(Sh);
 			}
 			return;
 		}
 
 		/// <summary>
-		/// The ref flag in c is passed through to the handler and returned unchanged if no handler
+		/// The ref flag in Cancel is passed through to the handler and returned unchanged if no handler
 		/// is set, so the default outcome of the click stands.
 		/// </summary>
-		public void SheetBeforeDoubleClick(object a, Range b, ref bool c)
+		public void SheetBeforeDoubleClick(object Sh, Range Target, ref bool Cancel)
 		{
 			if (m_SheetBeforeDoubleClickDelegate != null)
 			{
-				m_SheetBeforeDoubleClickDelegate(a, b, ref c);
+				m_SheetBeforeDoubleClickDelegate(Sh, Target, ref Cancel);
 			}
 			return;
 		}
 
-		public void SheetBeforeRightClick(object a, Range b, ref bool c)
+		public void SheetBeforeRightClick(object Sh, Range Target, ref bool Cancel)
 		{
 			if (m_SheetBeforeRightClickDelegate != null)
 			{
-				m_SheetBeforeRightClickDelegate(a, b, ref c);
+				m_SheetBeforeRightClickDelegate(Sh, Target, ref Cancel);
 			}
 			return;
 		}
 
-		public void SheetSelectionChange(object a, Range b)
+		public void SheetSelectionChange(object Sh, Range Target)
 		{
 			if (m_SheetSelectionChangeDelegate != null)
 			{
-				m_SheetSelectionChangeDelegate(a, b);
+				m_SheetSelectionChangeDelegate(Sh, Target);
 			}
 			return;
 		}
 
-		public void SheetChange(object a, Range b)
+		public void SheetChange(object Sh, Range Target)
 		{
 			if (m_SheetChangeDelegate != null)
 			{
-				m_SheetChangeDelegate(a, b);
+				m_SheetChangeDelegate(Sh, Target);
 			}
 			return;
 		}
 
-		public void NewSheet(object a)
+		public void NewSheet(object Sh)
 		{
 			if (m_NewSheetDelegate != null)
 			{
-				m_NewSheetDelegate(a);
+				m_NewSheetDelegate(Sh);
 			}
 			return;
 		}
 
-		public void WindowActivate(_Workbook a, Window b)
+		public void WindowActivate(_Workbook Wb, Window Wn)
 		{
 			if (m_WindowActivateDelegate != null)
 			{
-				m_WindowActivateDelegate(a, b);
+				m_WindowActivateDelegate(Wb, Wn);
 			}
 			return;
 		}
 
-		public void WindowDeactivate(_Workbook a, Window b)
+		public void WindowDeactivate(_Workbook Wb, Window Wn)
 		{
 			if (m_WindowDeactivateDelegate != null)
 			{
-				m_WindowDeactivateDelegate(a, b);
+				m_WindowDeactivateDelegate(Wb, Wn);
 			}
 			return;
 		}
 
-		public void WindowResize(_Workbook a, Window b)
+		public void WindowResize(_Workbook Wb, Window Wn)
 		{
 			if (m_WindowResizeDelegate != null)
 			{
-				m_WindowResizeDelegate(a, b);
+				m_WindowResizeDelegate(Wb, Wn);
 			}
 			return;
 		}
 
-		public void SheetNameChanged(Worksheet a)
+		public void SheetNameChanged(Worksheet Sh)
 		{
 			if (m_SheetNameChangedDelegate != null)
 			{
-				m_SheetNameChangedDelegate(a);
+				m_SheetNameChangedDelegate(Sh);
 			}
 			return;
 		}
@@ -231,11 +231,11 @@ namespace ET
 		/// Same ref pass-through as the close and save events: the handler's final value for the
 		/// flag is handed back to the caller.
 		/// </summary>
-		public void BeforePrint(ref bool a)
+		public void BeforePrint(ref bool Cancel)
 		{
 			if (m_BeforePrintDelegate != null)
 			{
-				m_BeforePrintDelegate(ref a);
+				m_BeforePrintDelegate(ref Cancel);
 			}
 			return;
 		}
