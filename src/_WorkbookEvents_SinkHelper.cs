@@ -143,8 +143,8 @@ namespace ET
 		}
 
 		/// <summary>
-		/// The ref flag in Cancel is passed through to the handler and returned unchanged if no handler
-		/// is set, so the default outcome of the click stands.
+		/// The ref flag in Cancel is passed through to the handler and returned unchanged if no
+		/// handler is set, so the default outcome of the click stands.
 		/// </summary>
 		public void SheetBeforeDoubleClick(object Sh, Range Target, ref bool Cancel)
 		{
