@@ -8,7 +8,7 @@ namespace ET
 	/// </summary>
 	[ComImport]
 	[Guid("45541064-5750-5300-4B49-4E47534F4654")]
-	[TypeLibType((short)4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface Buttons : _IKsoDispObj
 	{
 		/// <summary>
@@ -59,35 +59,35 @@ namespace ET
 		/// </summary>
 		[DispId(268435201)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved1();
 		/// <summary>
 		/// _DispObj_Reserved2
 		/// </summary>
 		[DispId(268435202)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved2();
 		/// <summary>
 		/// _DispObj_Reserved3
 		/// </summary>
 		[DispId(268435203)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved3();
 		/// <summary>
 		/// _DispObj_Reserved4
 		/// </summary>
 		[DispId(268435204)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved4();
 		/// <summary>
 		/// _DispObj_Reserved5
 		/// </summary>
 		[DispId(268435205)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved5();
 		/// <summary>
 		/// Description

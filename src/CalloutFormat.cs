@@ -8,7 +8,7 @@ namespace ET
 	/// </summary>
 	[ComImport]
 	[Guid("91493485-5A91-11CF-8700-00AA0060263B")]
-	[TypeLibType((short)4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface CalloutFormat : KSO.KsoCalloutFormat
 	{
 		/// <summary>
@@ -57,42 +57,42 @@ namespace ET
 		/// </summary>
 		[DispId(268435201)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved1();
 		/// <summary>
 		/// _DispObj_Reserved2
 		/// </summary>
 		[DispId(268435202)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved2();
 		/// <summary>
 		/// _DispObj_Reserved3
 		/// </summary>
 		[DispId(268435203)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved3();
 		/// <summary>
 		/// _DispObj_Reserved4
 		/// </summary>
 		[DispId(268435204)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved4();
 		/// <summary>
 		/// _DispObj_Reserved5
 		/// </summary>
 		[DispId(268435205)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved5();
 		/// <summary>
 		/// _DispObj_Reserved6
 		/// </summary>
 		[DispId(268435206)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved6();
 
 		#endregion

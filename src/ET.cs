@@ -8,7 +8,7 @@ namespace ET
     /// slot, so member order here must match the native interface exactly; reordering or removing
     /// any member, including the reserved ones, shifts every later slot.
     /// </summary>
-    [TypeLibType((short) 4160), ComImport, Guid("45541021-5750-5300-4B49-4E47534F4654")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("45541021-5750-5300-4B49-4E47534F4654")]
     public interface Areas : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -24,15 +24,15 @@ namespace ET
         /// Placeholder slots kept only to hold vtable positions; TypeLibFunc 0x40 marks them
         /// hidden. Keep them in place even though callers never use them.
         /// </summary>
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff01)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff01)]
         void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xfffff02)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff02)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc((short) 0x40), DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc((short) 0x40), DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         [DispId(0xfffff06)]
         string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff06)][return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -61,7 +61,7 @@ namespace ET
     /// Same layout rule as Areas: the first members mirror the shared base object and must stay in
     /// this order before the filter members.
     /// </summary>
-    [ComImport, TypeLibType((short) 4160), Guid("4554101B-5750-5300-4B49-4E47534F4654")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4554101B-5750-5300-4B49-4E47534F4654")]
     public interface AutoFilter : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -73,15 +73,15 @@ namespace ET
         [DispId(0x3ea)]
         object Parent { [return: MarshalAs(UnmanagedType.IDispatch)][MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea)] get; }
 
-        [TypeLibFunc((short) 0x40), DispId(0xfffff01), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff01), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
-        [DispId(0xfffff02), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xfffff02), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xfffff04)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff04)]
         void zimp_DispObj_Reserved4();
-        [DispId(0xfffff05), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xfffff05), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         [DispId(0xfffff06)]
         string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff06)][return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -108,7 +108,7 @@ namespace ET
         void ShowAllData();
     }
 
-    [ComImport, Guid("4554104C-5750-5300-4B49-4E47534F4654"), TypeLibType((short) 4160)]
+    [ComImport, Guid("4554104C-5750-5300-4B49-4E47534F4654"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface AutoRecover : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -120,15 +120,15 @@ namespace ET
         [DispId(0x3ea)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea)][return: MarshalAs(UnmanagedType.IDispatch)] get; }
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff01), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff01), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff02)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff02)]
         void zimp_DispObj_Reserved2();
-        [DispId(0xfffff03), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0xfffff03), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc((short) 0x40), DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(0xfffff06)]
         string Description { [return: MarshalAs(UnmanagedType.BStr)][MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff06)] get; }
@@ -148,7 +148,7 @@ namespace ET
         int Time { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4e11001)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x4e11001)][param: In] set; }
     }
 
-    [TypeLibType((short) 4160), ComImport, Guid("45541038-5750-5300-4B49-4E47534F4654")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("45541038-5750-5300-4B49-4E47534F4654")]
     public interface Axes : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -160,15 +160,15 @@ namespace ET
         [DispId(0x3ea)]
         object Parent { [DispId(0x3ea)][return: MarshalAs(UnmanagedType.IDispatch)][MethodImpl(MethodImplOptions.InternalCall)] get; }
 
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xfffff01)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff01)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff02)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff02)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc((short) 0x40), DispId(0xfffff03), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff03), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff04)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff04)]
         void zimp_DispObj_Reserved4();
-        [DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(0xfffff06)]
         string Description { [return: MarshalAs(UnmanagedType.BStr)][MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff06)] get; }

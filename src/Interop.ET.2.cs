@@ -12,7 +12,7 @@ namespace ET
     /// members are bound by DispId, so DispIds must match the type library and must not be
     /// renumbered.
     /// </summary>
-    [ComImport, Guid("45541050-5750-5300-4B49-4E47534F4654"), TypeLibType((short) 4160)]
+    [ComImport, Guid("45541050-5750-5300-4B49-4E47534F4654"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface Dictionaries : _IKsoDispObj, IEnumerable
     {
         [DispId(1000)]
@@ -26,15 +26,15 @@ namespace ET
         /// order, because vtable calls depend on each member's position; removing one shifts every
         /// later slot.
         /// </summary>
-        [DispId(0x0FFFFF01), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 64)]
+        [DispId(0x0FFFFF01), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
-        [DispId(0x0FFFFF02), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF02), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [DispId(0x0FFFFF03), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF03), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 64), DispId(0x0FFFFF04)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF04)]
         void zimp_DispObj_Reserved4();
-        [DispId(0x0FFFFF05), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF05), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         [DispId(0x0FFFFF06)]
         string Description { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x0FFFFF06)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -79,7 +79,7 @@ namespace ET
     /// reserved slots as the other dispatch objects, in the same order, so the vtable layout stays
     /// aligned with the base interface.
     /// </summary>
-    [ComImport, Guid("45541079-5750-5300-4B49-4E47534F4654"), TypeLibType((short) 4160)]
+    [ComImport, Guid("45541079-5750-5300-4B49-4E47534F4654"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface DocumentTabOptions : _IKsoDispObj
     {
         [DispId(1000)]
@@ -88,15 +88,15 @@ namespace ET
         int Creator { [DispId(1001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1002)]
         object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1002)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01)]
         void zimp_DispObj_Reserved1();
-        [DispId(0x0FFFFF02), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF02), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc((short) 64), DispId(0x0FFFFF03), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x0FFFFF03), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [DispId(0x0FFFFF04), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF04), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [DispId(0x0FFFFF05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 64)]
+        [DispId(0x0FFFFF05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(0x0FFFFF06)]
         string Description { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x0FFFFF06)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -124,7 +124,7 @@ namespace ET
     /// COM interface for one custom spelling dictionary. Its member order below the reserved slots
     /// fixes the vtable layout and must not be reordered.
     /// </summary>
-    [ComImport, TypeLibType((short) 4160), Guid("4554104F-5750-5300-4B49-4E47534F4654")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4554104F-5750-5300-4B49-4E47534F4654")]
     public interface Dictionary : _IKsoDispObj
     {
         [DispId(1000)]
@@ -133,15 +133,15 @@ namespace ET
         int Creator { [DispId(1001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1002)]
         object Parent { [DispId(1002)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01), TypeLibFunc((short) 64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF01), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF02)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF03), TypeLibFunc((short) 64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF03), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04), TypeLibFunc((short) 64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x0FFFFF04), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
-        [DispId(0x0FFFFF05), TypeLibFunc((short) 64), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x0FFFFF05), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         [DispId(0x0FFFFF06)]
         string Description { [DispId(0x0FFFFF06)] [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -181,7 +181,7 @@ namespace ET
     /// not derive from _IKsoDispObj, so it has no Application, Creator, Parent or reserved
     /// slots; its vtable starts straight with Name.
     /// </summary>
-    [ComImport, TypeLibType((short) 4160), Guid("4554104B-5750-5300-4B49-4E47534F4654")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4554104B-5750-5300-4B49-4E47534F4654")]
     public interface DisplayUnitLabel
     {
         [DispId(0x04B11000)]

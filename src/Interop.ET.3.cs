@@ -10,7 +10,7 @@ namespace ET {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4554107D-5750-5300-4B49-4E47534F4654")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PivotTable : ET._IKsoDispObj {
         
         /// <summary>
@@ -281,7 +281,7 @@ namespace ET {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4554107C-5750-5300-4B49-4E47534F4654")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PivotTables : ET._IKsoDispObj {
         
         [System.Runtime.InteropServices.DispIdAttribute(1000)]
@@ -379,7 +379,7 @@ namespace ET {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("45541048-5750-5300-4B49-4E47534F4654")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface PlotArea : ET._IKsoDispObj {
         
         [System.Runtime.InteropServices.DispIdAttribute(1000)]

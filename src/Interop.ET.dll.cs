@@ -10,7 +10,7 @@ namespace ET
     /// matters: the runtime builds the vtable from declaration order, so moving, inserting or
     /// removing a member (including the reserved ones) shifts every later slot.
     /// </summary>
-    [ComImport, Guid("4554102D-5750-5300-4B49-4E47534F4654"), TypeLibType(0x1040)]
+    [ComImport, Guid("4554102D-5750-5300-4B49-4E47534F4654"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface QueryTable : _IKsoDispObj
     {
         /// <summary>
@@ -24,18 +24,18 @@ namespace ET
         [DispId(0x3ea)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea)][return: MarshalAs(UnmanagedType.IDispatch)] get; }
         /// <summary>
-        /// Placeholder slots inherited from _IKsoDispObj; TypeLibFunc(0x40) hides them, but they
+        /// Placeholder slots inherited from _IKsoDispObj; TypeLibFunc(TypeLibFuncFlags.FHidden) hides them, but they
         /// must stay declared here so the vtable offsets of the members after them stay correct.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xfffff01)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff01)]
         void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0xfffff02)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff02)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff04), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff04), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff05), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff05), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(0xfffff06)]
         string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff06)][return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -9,7 +9,7 @@ namespace ET
     /// reserved placeholders must stay first and in this order. Inserting, removing or reordering
     /// one moves every later call onto the wrong slot.
     /// </summary>
-    [TypeLibType((short) 4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("4554107A-5750-5300-4B49-4E47534F4654")]
     [ComImport]
     public interface PivotCaches : _IKsoDispObj
@@ -24,15 +24,15 @@ namespace ET
         /// This placeholder has no managed use. It only holds its slot so the members after it keep
         /// their offsets.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(268435201), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435201), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc((short) 0x40), DispId(268435202), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435202), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [DispId(268435203), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(268435203), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc((short) 0x40), DispId(268435204), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435204), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [DispId(268435205), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(268435205), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         [DispId(268435206)]
         string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(268435206)] [return: MarshalAs(UnmanagedType.BStr)] get; }

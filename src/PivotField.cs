@@ -8,7 +8,7 @@ namespace ET
     /// Member order is vtable order, so new members may only be appended after PivotItems. Moving
     /// the shared block or the reserved entries breaks every later call.
     /// </summary>
-    [Guid("45541080-5750-5300-4B49-4E47534F4654"), TypeLibType((short) 4160), ComImport]
+    [Guid("45541080-5750-5300-4B49-4E47534F4654"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface PivotField : _IKsoDispObj
     {
         [DispId(1000)]
@@ -17,15 +17,15 @@ namespace ET
         int Creator { [MethodImpl(MethodImplOptions.InternalCall), DispId(1001)] get; }
         [DispId(1002)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(1002)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [TypeLibFunc((short) 0x40), DispId(268435201), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435201), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc((short) 0x40), DispId(268435202), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435202), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(268435203)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(268435203)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(268435204)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(268435204)]
         void zimp_DispObj_Reserved4();
-        [DispId(268435205), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(268435205), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(268435206)]
         string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(268435206)] [return: MarshalAs(UnmanagedType.BStr)] get; }

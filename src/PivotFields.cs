@@ -8,7 +8,7 @@ namespace ET
     /// Declaration order defines the vtable slots. Keep the shared block and the reserved entries
     /// ahead of Count, Item and the indexer.
     /// </summary>
-    [Guid("4554107E-5750-5300-4B49-4E47534F4654"), TypeLibType((short) 4160), ComImport]
+    [Guid("4554107E-5750-5300-4B49-4E47534F4654"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface PivotFields : _IKsoDispObj
     {
         [DispId(1000)]
@@ -17,15 +17,15 @@ namespace ET
         int Creator { [DispId(1001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1002)]
         object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall), DispId(1002)] get; }
-        [TypeLibFunc((short) 0x40), DispId(268435201), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435201), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
-        [DispId(268435202), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(268435202), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [DispId(268435203), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(268435203), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [DispId(268435204), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(268435204), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(268435205)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435205)]
         void zimp_DispObj_Reserved5();
         [DispId(268435206)]
         string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(268435206)] [return: MarshalAs(UnmanagedType.BStr)] get; }

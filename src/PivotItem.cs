@@ -8,7 +8,7 @@ namespace ET
     /// The vtable follows declaration order, so ShowDetail, Position and Name must stay after the
     /// shared block and the reserved placeholders.
     /// </summary>
-    [TypeLibType((short) 4160), Guid("45541082-5750-5300-4B49-4E47534F4654"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("45541082-5750-5300-4B49-4E47534F4654"), ComImport]
     public interface PivotItem : _IKsoDispObj
     {
         [DispId(1000)]
@@ -17,15 +17,15 @@ namespace ET
         int Creator { [DispId(1001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1002)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(1002)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(268435201)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(268435201)]
         void zimp_DispObj_Reserved1();
-        [DispId(268435202), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(268435202), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [DispId(268435203), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(268435203), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [DispId(268435204), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(268435204), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [DispId(268435205), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(268435205), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         [DispId(268435206)]
         string Description { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(268435206)] get; }

@@ -8,7 +8,7 @@ namespace ET
     /// Declaration order sets the vtable slots, so Count and Item must stay after the shared block
     /// and the reserved placeholders.
     /// </summary>
-    [TypeLibType((short) 4160), ComImport, Guid("45541081-5750-5300-4B49-4E47534F4654")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("45541081-5750-5300-4B49-4E47534F4654")]
     public interface PivotItems : _IKsoDispObj
     {
         [DispId(1000)]
@@ -17,15 +17,15 @@ namespace ET
         int Creator { [DispId(1001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(1002)]
         object Parent { [DispId(1002), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [DispId(268435201), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(268435201), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(268435202)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(268435202)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435203), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435203), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(268435204)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(268435204)]
         void zimp_DispObj_Reserved4();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435205), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(268435205), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(268435206)]
         string Description { [MethodImpl(MethodImplOptions.InternalCall), DispId(268435206)] [return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -9,7 +9,7 @@ namespace ET
     /// </summary>
     [ComImport]
     [Guid("45541047-5750-5300-4B49-4E47534F4654")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface TickLabels : _IKsoDispObj
     {
         /// <summary>
@@ -47,27 +47,27 @@ namespace ET
         /// These are hidden placeholder slots. They keep every later member at its vtable offset,
         /// and dropping one would shift all later calls onto the wrong native method.
         /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435201)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435202)]
         void zimp_DispObj_Reserved2();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435203)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435204)]
         void zimp_DispObj_Reserved4();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435205)]
         void zimp_DispObj_Reserved5();

@@ -10,7 +10,7 @@ namespace ET
     /// </summary>
     [ComImport]
     [Guid("45541075-5750-5300-4B49-4E47534F4654")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface UserAccess : _IKsoDispObj
     {
         [DispId(1000)]
@@ -40,27 +40,27 @@ namespace ET
         }
 
         [DispId(268435201)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435202)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
 
         [DispId(268435203)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
 
         [DispId(268435204)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435205)]
         void zimp_DispObj_Reserved5();
 

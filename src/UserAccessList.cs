@@ -5,7 +5,7 @@ namespace ET
 {
     [ComImport]
     [Guid("45541074-5750-5300-4B49-4E47534F4654")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface UserAccessList : _IKsoDispObj
     {
         [DispId(1000)]
@@ -35,28 +35,28 @@ namespace ET
         }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435201)]
         void zimp_DispObj_Reserved1();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435202)]
         void zimp_DispObj_Reserved2();
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435203)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
 
         [DispId(268435204)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(268435205)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
 
         [DispId(268435206)]

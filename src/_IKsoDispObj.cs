@@ -33,23 +33,23 @@ namespace ET
 		}
 
 		[DispId(268435201)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved1();
 
 		[DispId(268435202)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved2();
 
 		[DispId(268435203)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved3();
 
 		[DispId(268435204)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved4();
 
 		[DispId(268435205)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void zimp_DispObj_Reserved5();
 
 		[DispId(268435206)]
