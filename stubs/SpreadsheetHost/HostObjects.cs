@@ -24,11 +24,4 @@ namespace SpreadsheetHost
 
 		public string Address { get; }
 	}
-
-	public sealed class HostWindow : Window
-	{
-		public HostWindow(string name) { Name = name; }
-
-		public string Name { get; }
-	}
 }
